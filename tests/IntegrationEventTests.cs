@@ -22,24 +22,14 @@ namespace Zennovik.EventBus.IntegrationEvents.Tests
         [MemberData(nameof(SingleEvents))]
         public void SingleEventIsReadBackWithItsActionAndFields(Type type)
         {
-            var sent = Fill(Activator.CreateInstance(type, IEEntityAction.Updated), 1);
-
-            var read = JsonSerializer.Deserialize(JsonSerializer.Serialize(sent, type), type);
-
-            Assert.Equal(IEEntityAction.Updated, type.GetProperty("Action").GetValue(read));
-            Assert.Equivalent(sent, read, strict: true);
+            AssertReadBack(type, IEEntityAction.Updated);
         }
 
         [Theory]
         [MemberData(nameof(BulkEvents))]
         public void BulkEventIsReadBackWithItsActionAndEveryElement(Type type)
         {
-            var sent = Fill(Activator.CreateInstance(type, IEEntityAction.Deleted), 1);
-
-            var read = JsonSerializer.Deserialize(JsonSerializer.Serialize(sent, type), type);
-
-            Assert.Equal(IEEntityAction.Deleted, type.GetProperty("Action").GetValue(read));
-            Assert.Equivalent(sent, read, strict: true);
+            AssertReadBack(type, IEEntityAction.Deleted);
         }
 
         [Fact]
@@ -74,6 +64,19 @@ namespace Zennovik.EventBus.IntegrationEvents.Tests
                         .ToDictionary(p => p.Name, p => p.PropertyType),
                     model.GetProperties().ToDictionary(p => p.Name, p => p.PropertyType));
             }
+        }
+
+        /// <summary>
+        /// Sends a filled event of the type as JSON and reads it back as the same type.
+        /// </summary>
+        private static void AssertReadBack(Type type, IEEntityAction action)
+        {
+            var sent = Fill(Activator.CreateInstance(type, action), 1);
+
+            var read = JsonSerializer.Deserialize(JsonSerializer.Serialize(sent, type), type);
+
+            Assert.Equal(action, type.GetProperty("Action").GetValue(read));
+            Assert.Equivalent(sent, read, strict: true);
         }
 
         /// <summary>
